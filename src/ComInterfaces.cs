@@ -282,6 +282,42 @@ namespace Interop.ActiveQueryBuilderXControls
     }
 
     /// <summary>
+    /// The default interfaces of the metadata classes. Their members, DispIds and marshalling are
+    /// those of aqbxMetadataFilterClass, aqbxMetadataObjectClass and aqbxMetadataRelationsListClass;
+    /// their Guids are placeholders to check against the control's type library.
+    /// </summary>
+    [ComImport, Guid("3D796762-504F-41C2-BA65-EFDFA720496C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IMetadataFilter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        aqbxMetadataFilterItem Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
+        void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        void Delete([In]int Index);
+    }
+
+    [ComImport, Guid("A7D4CFE1-B6EA-4B86-8EF8-7E5855F9F468"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IMetadataObject
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)]
+        void LoadFields();
+    }
+
+    [ComImport, Guid("E61086D4-B4BE-4B9E-A831-C5539553080C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IMetadataRelationsList
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        aqbxMetadataRelation Add();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
+        void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        void Delete([In]int AIndex);
+    }
+
+    /// <summary>
     /// Enum members without explicit values are numbered from zero in declaration order, and those
     /// numbers are what cross into COM. Reordering or inserting members changes the value the
     /// component receives.
