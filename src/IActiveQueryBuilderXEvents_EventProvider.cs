@@ -25,30 +25,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         ///</summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // FindConnectionPoint looks the connection point up by this Guid. Changing any byte
-            // makes the container look up a different connection point.
-            System.Guid g = new System.Guid(new byte[] {
-                        (byte)34,
-                        (byte)128,
-                        (byte)166,
-                        (byte)27,
-                        (byte)170,
-                        (byte)74,
-                        (byte)100,
-                        (byte)75,
-                        (byte)140,
-                        (byte)134,
-                        (byte)239,
-                        (byte)62,
-                        (byte)144,
-                        (byte)128,
-                        (byte)74,
-                        (byte)102});
+            // FindConnectionPoint looks the connection point up by the Guid of the events
+            // interface, the IID that the control's connection point serves.
+            System.Guid g = typeof(IActiveQueryBuilderXEvents).GUID;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
             // This line is reached only if FindConnectionPoint returned. A failing HRESULT
             // surfaces as an exception before either field is set, so m_ConnectionPoint stays null
             // and the next add calls Init again.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // Replacing the list here drops no helpers. Init only runs while m_ConnectionPoint is
             // null, and the remove methods clear both fields together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
