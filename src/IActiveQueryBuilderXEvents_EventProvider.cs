@@ -41,7 +41,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnActivate.
         ///</summary>
-        public void add_OnActivate(IActiveQueryBuilderXEvents_OnActivateEventHandler a) {
+        public void add_OnActivate(IActiveQueryBuilderXEvents_OnActivateEventHandler handler) {
             // Every add and remove locks the same monitor. The null check, Init, Advise and the
             // list update therefore happen as one step, and two concurrent first subscribers
             // cannot both run Init.
@@ -64,7 +64,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 h.m_dwCookie = cookie;
                 // Only this event's field is set here. The removers of the other events each look
                 // only at their own field.
-                h.m_OnActivateDelegate = a;
+                h.m_OnActivateDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -72,7 +72,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnActivate.
         ///</summary>
-        public void remove_OnActivate(IActiveQueryBuilderXEvents_OnActivateEventHandler a) {
+        public void remove_OnActivate(IActiveQueryBuilderXEvents_OnActivateEventHandler handler) {
             lock(this) {
                 // The list is null before the first add and after the last remove, so removing at
                 // those times does nothing.
@@ -86,7 +86,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                         // the same method and instance matches. Passing null matches nothing. Only
                         // the first match is removed, so a handler added twice needs two removes.
                         if (((h.m_OnActivateDelegate != null) 
-                                    && (h.m_OnActivateDelegate.Equals(a) == true))) {
+                                    && (h.m_OnActivateDelegate.Equals(handler)))) {
                             // The helper leaves the list before Unadvise runs. If Unadvise throws,
                             // the helper is already gone and the release below does not run.
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -118,7 +118,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnClick.
         ///</summary>
-        public void add_OnClick(IActiveQueryBuilderXEvents_OnClickEventHandler a) {
+        public void add_OnClick(IActiveQueryBuilderXEvents_OnClickEventHandler handler) {
             // This follows the add_OnActivate steps. It connects on first use and advises one
             // helper that holds only the OnClick delegate.
             lock(this) {
@@ -129,7 +129,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnClickDelegate = a;
+                h.m_OnClickDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -137,14 +137,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnClick.
         ///</summary>
-        public void remove_OnClick(IActiveQueryBuilderXEvents_OnClickEventHandler a) {
+        public void remove_OnClick(IActiveQueryBuilderXEvents_OnClickEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnClickDelegate != null) 
-                                    && (h.m_OnClickDelegate.Equals(a) == true))) {
+                                    && (h.m_OnClickDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The last helper of any event is gone. Release the connection point
@@ -164,7 +164,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnCreate.
         ///</summary>
-        public void add_OnCreate(IActiveQueryBuilderXEvents_OnCreateEventHandler a) {
+        public void add_OnCreate(IActiveQueryBuilderXEvents_OnCreateEventHandler handler) {
             // This advises one helper per OnCreate handler. A failed Advise leaves the list
             // unchanged.
             lock(this) {
@@ -175,7 +175,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnCreateDelegate = a;
+                h.m_OnCreateDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -183,14 +183,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnCreate.
         ///</summary>
-        public void remove_OnCreate(IActiveQueryBuilderXEvents_OnCreateEventHandler a) {
+        public void remove_OnCreate(IActiveQueryBuilderXEvents_OnCreateEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnCreateDelegate != null) 
-                                    && (h.m_OnCreateDelegate.Equals(a) == true))) {
+                                    && (h.m_OnCreateDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // This runs only when the removed OnCreate helper was the single entry
@@ -210,7 +210,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnDblClick.
         ///</summary>
-        public void add_OnDblClick(IActiveQueryBuilderXEvents_OnDblClickEventHandler a) {
+        public void add_OnDblClick(IActiveQueryBuilderXEvents_OnDblClickEventHandler handler) {
             // The first add of any event runs Init; later OnDblClick adds reuse the same
             // connection point.
             lock(this) {
@@ -221,7 +221,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnDblClickDelegate = a;
+                h.m_OnDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -229,7 +229,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnDblClick.
         ///</summary>
-        public void remove_OnDblClick(IActiveQueryBuilderXEvents_OnDblClickEventHandler a) {
+        public void remove_OnDblClick(IActiveQueryBuilderXEvents_OnDblClickEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
@@ -238,7 +238,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                         // Only the first equal OnDblClick delegate is removed. A handler that was
                         // never added leaves everything unchanged.
                         if (((h.m_OnDblClickDelegate != null) 
-                                    && (h.m_OnDblClickDelegate.Equals(a) == true))) {
+                                    && (h.m_OnDblClickDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             if ((cnt == 1)) {
@@ -256,7 +256,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnDestroy.
         ///</summary>
-        public void add_OnDestroy(IActiveQueryBuilderXEvents_OnDestroyEventHandler a) {
+        public void add_OnDestroy(IActiveQueryBuilderXEvents_OnDestroyEventHandler handler) {
             // Each OnDestroy handler gets its own cookie, so each one is unadvised independently.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -266,7 +266,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnDestroyDelegate = a;
+                h.m_OnDestroyDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -274,14 +274,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnDestroy.
         ///</summary>
-        public void remove_OnDestroy(IActiveQueryBuilderXEvents_OnDestroyEventHandler a) {
+        public void remove_OnDestroy(IActiveQueryBuilderXEvents_OnDestroyEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnDestroyDelegate != null) 
-                                    && (h.m_OnDestroyDelegate.Equals(a) == true))) {
+                                    && (h.m_OnDestroyDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The provider is reset only after the final handler of all events is
@@ -301,7 +301,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnDeactivate.
         ///</summary>
-        public void add_OnDeactivate(IActiveQueryBuilderXEvents_OnDeactivateEventHandler a) {
+        public void add_OnDeactivate(IActiveQueryBuilderXEvents_OnDeactivateEventHandler handler) {
             // The lock covers Init, Advise and the list update, so a concurrent remove never sees
             // a half-added OnDeactivate helper.
             lock(this) {
@@ -312,7 +312,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnDeactivateDelegate = a;
+                h.m_OnDeactivateDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -320,14 +320,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnDeactivate.
         ///</summary>
-        public void remove_OnDeactivate(IActiveQueryBuilderXEvents_OnDeactivateEventHandler a) {
+        public void remove_OnDeactivate(IActiveQueryBuilderXEvents_OnDeactivateEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnDeactivateDelegate != null) 
-                                    && (h.m_OnDeactivateDelegate.Equals(a) == true))) {
+                                    && (h.m_OnDeactivateDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // When this was the last helper, the connection point is released and
@@ -347,7 +347,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnKeyPress.
         ///</summary>
-        public void add_OnKeyPress(IActiveQueryBuilderXEvents_OnKeyPressEventHandler a) {
+        public void add_OnKeyPress(IActiveQueryBuilderXEvents_OnKeyPressEventHandler handler) {
             // Adding the same OnKeyPress handler twice advises twice; it takes two removes to
             // disconnect both.
             lock(this) {
@@ -358,7 +358,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnKeyPressDelegate = a;
+                h.m_OnKeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -366,7 +366,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnKeyPress.
         ///</summary>
-        public void remove_OnKeyPress(IActiveQueryBuilderXEvents_OnKeyPressEventHandler a) {
+        public void remove_OnKeyPress(IActiveQueryBuilderXEvents_OnKeyPressEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
@@ -375,7 +375,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                         // The comparison uses the OnKeyPress field only, so helpers for other
                         // events are skipped.
                         if (((h.m_OnKeyPressDelegate != null) 
-                                    && (h.m_OnKeyPressDelegate.Equals(a) == true))) {
+                                    && (h.m_OnKeyPressDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             if ((cnt == 1)) {
@@ -393,7 +393,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnPaint.
         ///</summary>
-        public void add_OnPaint(IActiveQueryBuilderXEvents_OnPaintEventHandler a) {
+        public void add_OnPaint(IActiveQueryBuilderXEvents_OnPaintEventHandler handler) {
             // OnPaint handlers follow the same one-helper-per-handler rule as the other events.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -403,7 +403,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnPaintDelegate = a;
+                h.m_OnPaintDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -411,14 +411,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnPaint.
         ///</summary>
-        public void remove_OnPaint(IActiveQueryBuilderXEvents_OnPaintEventHandler a) {
+        public void remove_OnPaint(IActiveQueryBuilderXEvents_OnPaintEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnPaintDelegate != null) 
-                                    && (h.m_OnPaintDelegate.Equals(a) == true))) {
+                                    && (h.m_OnPaintDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Both fields are nulled after the release, so the next add_ call of
@@ -438,7 +438,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnFilterTable.
         ///</summary>
-        public void add_OnFilterTable(IActiveQueryBuilderXEvents_OnFilterTableEventHandler a) {
+        public void add_OnFilterTable(IActiveQueryBuilderXEvents_OnFilterTableEventHandler handler) {
             // On a first add, Init must succeed before Advise; otherwise the exception leaves no
             // helper in the list.
             lock(this) {
@@ -449,7 +449,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnFilterTableDelegate = a;
+                h.m_OnFilterTableDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -457,14 +457,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnFilterTable.
         ///</summary>
-        public void remove_OnFilterTable(IActiveQueryBuilderXEvents_OnFilterTableEventHandler a) {
+        public void remove_OnFilterTable(IActiveQueryBuilderXEvents_OnFilterTableEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnFilterTableDelegate != null) 
-                                    && (h.m_OnFilterTableDelegate.Equals(a) == true))) {
+                                    && (h.m_OnFilterTableDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The shared count decides the reset, so OnFilterTable's last handler
@@ -484,7 +484,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnFilterView.
         ///</summary>
-        public void add_OnFilterView(IActiveQueryBuilderXEvents_OnFilterViewEventHandler a) {
+        public void add_OnFilterView(IActiveQueryBuilderXEvents_OnFilterViewEventHandler handler) {
             // The OnFilterView delegate is stored after Advise has returned the cookie.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -494,7 +494,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnFilterViewDelegate = a;
+                h.m_OnFilterViewDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -502,14 +502,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnFilterView.
         ///</summary>
-        public void remove_OnFilterView(IActiveQueryBuilderXEvents_OnFilterViewEventHandler a) {
+        public void remove_OnFilterView(IActiveQueryBuilderXEvents_OnFilterViewEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnFilterViewDelegate != null) 
-                                    && (h.m_OnFilterViewDelegate.Equals(a) == true))) {
+                                    && (h.m_OnFilterViewDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Unadvise uses the cookie recorded when this OnFilterView helper was
@@ -529,7 +529,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnFilterProcedure.
         ///</summary>
-        public void add_OnFilterProcedure(IActiveQueryBuilderXEvents_OnFilterProcedureEventHandler a) {
+        public void add_OnFilterProcedure(IActiveQueryBuilderXEvents_OnFilterProcedureEventHandler handler) {
             // Each OnFilterProcedure handler gets its own helper and its own Advise.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -539,7 +539,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnFilterProcedureDelegate = a;
+                h.m_OnFilterProcedureDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -547,14 +547,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnFilterProcedure.
         ///</summary>
-        public void remove_OnFilterProcedure(IActiveQueryBuilderXEvents_OnFilterProcedureEventHandler a) {
+        public void remove_OnFilterProcedure(IActiveQueryBuilderXEvents_OnFilterProcedureEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnFilterProcedureDelegate != null) 
-                                    && (h.m_OnFilterProcedureDelegate.Equals(a) == true))) {
+                                    && (h.m_OnFilterProcedureDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // This releases the connection point only when no helper of any event
@@ -574,7 +574,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnSQLChanged.
         ///</summary>
-        public void add_OnSQLChanged(IActiveQueryBuilderXEvents_OnSQLChangedEventHandler a) {
+        public void add_OnSQLChanged(IActiveQueryBuilderXEvents_OnSQLChangedEventHandler handler) {
             // This advises a new helper holding only the OnSQLChanged delegate.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -584,7 +584,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnSQLChangedDelegate = a;
+                h.m_OnSQLChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -592,14 +592,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnSQLChanged.
         ///</summary>
-        public void remove_OnSQLChanged(IActiveQueryBuilderXEvents_OnSQLChangedEventHandler a) {
+        public void remove_OnSQLChanged(IActiveQueryBuilderXEvents_OnSQLChangedEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnSQLChangedDelegate != null) 
-                                    && (h.m_OnSQLChangedDelegate.Equals(a) == true))) {
+                                    && (h.m_OnSQLChangedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The reset returns the provider to the state it had before the first
@@ -619,7 +619,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnError.
         ///</summary>
-        public void add_OnError(IActiveQueryBuilderXEvents_OnErrorEventHandler a) {
+        public void add_OnError(IActiveQueryBuilderXEvents_OnErrorEventHandler handler) {
             // OnError handlers are advised one by one, like every other event here.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -629,7 +629,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnErrorDelegate = a;
+                h.m_OnErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -637,14 +637,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnError.
         ///</summary>
-        public void remove_OnError(IActiveQueryBuilderXEvents_OnErrorEventHandler a) {
+        public void remove_OnError(IActiveQueryBuilderXEvents_OnErrorEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnErrorDelegate != null) 
-                                    && (h.m_OnErrorDelegate.Equals(a) == true))) {
+                                    && (h.m_OnErrorDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // After the release, removes find a null list and do nothing until the
@@ -664,7 +664,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnCustomExpressionBuilder.
         ///</summary>
-        public void add_OnCustomExpressionBuilder(IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler a) {
+        public void add_OnCustomExpressionBuilder(IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler handler) {
             // This connects lazily on the first handler and stores the cookie for the later
             // Unadvise.
             lock(this) {
@@ -675,7 +675,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnCustomExpressionBuilderDelegate = a;
+                h.m_OnCustomExpressionBuilderDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -683,14 +683,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnCustomExpressionBuilder.
         ///</summary>
-        public void remove_OnCustomExpressionBuilder(IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler a) {
+        public void remove_OnCustomExpressionBuilder(IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnCustomExpressionBuilderDelegate != null) 
-                                    && (h.m_OnCustomExpressionBuilderDelegate.Equals(a) == true))) {
+                                    && (h.m_OnCustomExpressionBuilderDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The release happens only when cnt was 1 before removal.
@@ -709,7 +709,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnBeforeAddDatasource.
         ///</summary>
-        public void add_OnBeforeAddDatasource(IActiveQueryBuilderXEvents_OnBeforeAddDatasourceEventHandler a) {
+        public void add_OnBeforeAddDatasource(IActiveQueryBuilderXEvents_OnBeforeAddDatasourceEventHandler handler) {
             // A separate helper is created for each OnBeforeAddDatasource subscription.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -719,7 +719,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnBeforeAddDatasourceDelegate = a;
+                h.m_OnBeforeAddDatasourceDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -727,14 +727,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnBeforeAddDatasource.
         ///</summary>
-        public void remove_OnBeforeAddDatasource(IActiveQueryBuilderXEvents_OnBeforeAddDatasourceEventHandler a) {
+        public void remove_OnBeforeAddDatasource(IActiveQueryBuilderXEvents_OnBeforeAddDatasourceEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnBeforeAddDatasourceDelegate != null) 
-                                    && (h.m_OnBeforeAddDatasourceDelegate.Equals(a) == true))) {
+                                    && (h.m_OnBeforeAddDatasourceDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The last remaining helper was removed, so the connection point is
@@ -754,7 +754,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnAfterAddDatasource.
         ///</summary>
-        public void add_OnAfterAddDatasource(IActiveQueryBuilderXEvents_OnAfterAddDatasourceEventHandler a) {
+        public void add_OnAfterAddDatasource(IActiveQueryBuilderXEvents_OnAfterAddDatasourceEventHandler handler) {
             // This follows the shared add steps for OnAfterAddDatasource.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -764,7 +764,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnAfterAddDatasourceDelegate = a;
+                h.m_OnAfterAddDatasourceDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -772,14 +772,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnAfterAddDatasource.
         ///</summary>
-        public void remove_OnAfterAddDatasource(IActiveQueryBuilderXEvents_OnAfterAddDatasourceEventHandler a) {
+        public void remove_OnAfterAddDatasource(IActiveQueryBuilderXEvents_OnAfterAddDatasourceEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnAfterAddDatasourceDelegate != null) 
-                                    && (h.m_OnAfterAddDatasourceDelegate.Equals(a) == true))) {
+                                    && (h.m_OnAfterAddDatasourceDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The list and the connection point are cleared together, so Init
@@ -799,7 +799,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnBeforeDeleteDatasource.
         ///</summary>
-        public void add_OnBeforeDeleteDatasource(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasourceEventHandler a) {
+        public void add_OnBeforeDeleteDatasource(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasourceEventHandler handler) {
             // Each OnBeforeDeleteDatasource handler is advised with its own helper.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -809,7 +809,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnBeforeDeleteDatasourceDelegate = a;
+                h.m_OnBeforeDeleteDatasourceDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -817,14 +817,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnBeforeDeleteDatasource.
         ///</summary>
-        public void remove_OnBeforeDeleteDatasource(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasourceEventHandler a) {
+        public void remove_OnBeforeDeleteDatasource(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasourceEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnBeforeDeleteDatasourceDelegate != null) 
-                                    && (h.m_OnBeforeDeleteDatasourceDelegate.Equals(a) == true))) {
+                                    && (h.m_OnBeforeDeleteDatasourceDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Other events' handlers keep the connection open until the list holds
@@ -844,7 +844,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnBeforeAddDatasource2.
         ///</summary>
-        public void add_OnBeforeAddDatasource2(IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler a) {
+        public void add_OnBeforeAddDatasource2(IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler handler) {
             // OnBeforeAddDatasource2 keeps its own delegate field, apart from
             // OnBeforeAddDatasource.
             lock(this) {
@@ -855,7 +855,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnBeforeAddDatasource2Delegate = a;
+                h.m_OnBeforeAddDatasource2Delegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -863,14 +863,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnBeforeAddDatasource2.
         ///</summary>
-        public void remove_OnBeforeAddDatasource2(IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler a) {
+        public void remove_OnBeforeAddDatasource2(IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnBeforeAddDatasource2Delegate != null) 
-                                    && (h.m_OnBeforeAddDatasource2Delegate.Equals(a) == true))) {
+                                    && (h.m_OnBeforeAddDatasource2Delegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Removing the last helper of any event resets the provider.
@@ -889,7 +889,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnAfterAddDatasource2.
         ///</summary>
-        public void add_OnAfterAddDatasource2(IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler a) {
+        public void add_OnAfterAddDatasource2(IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler handler) {
             // OnAfterAddDatasource2 handlers are matched on their own field when removed.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -899,7 +899,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnAfterAddDatasource2Delegate = a;
+                h.m_OnAfterAddDatasource2Delegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -907,14 +907,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnAfterAddDatasource2.
         ///</summary>
-        public void remove_OnAfterAddDatasource2(IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler a) {
+        public void remove_OnAfterAddDatasource2(IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnAfterAddDatasource2Delegate != null) 
-                                    && (h.m_OnAfterAddDatasource2Delegate.Equals(a) == true))) {
+                                    && (h.m_OnAfterAddDatasource2Delegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Release and reset happen only when this helper was the last entry.
@@ -933,7 +933,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnBeforeDeleteDatasource2.
         ///</summary>
-        public void add_OnBeforeDeleteDatasource2(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler a) {
+        public void add_OnBeforeDeleteDatasource2(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler handler) {
             // One Advise is made per OnBeforeDeleteDatasource2 handler.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -943,7 +943,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnBeforeDeleteDatasource2Delegate = a;
+                h.m_OnBeforeDeleteDatasource2Delegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -951,14 +951,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnBeforeDeleteDatasource2.
         ///</summary>
-        public void remove_OnBeforeDeleteDatasource2(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler a) {
+        public void remove_OnBeforeDeleteDatasource2(IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnBeforeDeleteDatasource2Delegate != null) 
-                                    && (h.m_OnBeforeDeleteDatasource2Delegate.Equals(a) == true))) {
+                                    && (h.m_OnBeforeDeleteDatasource2Delegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The connection point is dropped once no helper is left.
@@ -977,7 +977,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnObjectMetadataLoading.
         ///</summary>
-        public void add_OnObjectMetadataLoading(IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler a) {
+        public void add_OnObjectMetadataLoading(IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler handler) {
             // This adds one helper per OnObjectMetadataLoading handler under the shared lock.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -987,7 +987,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnObjectMetadataLoadingDelegate = a;
+                h.m_OnObjectMetadataLoadingDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -995,14 +995,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnObjectMetadataLoading.
         ///</summary>
-        public void remove_OnObjectMetadataLoading(IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler a) {
+        public void remove_OnObjectMetadataLoading(IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnObjectMetadataLoadingDelegate != null) 
-                                    && (h.m_OnObjectMetadataLoadingDelegate.Equals(a) == true))) {
+                                    && (h.m_OnObjectMetadataLoadingDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // This is the shared reset for the last handler of any event.
@@ -1021,7 +1021,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnObjectMetadataLoaded.
         ///</summary>
-        public void add_OnObjectMetadataLoaded(IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler a) {
+        public void add_OnObjectMetadataLoaded(IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler handler) {
             // This follows the same advise-then-store order as the other add methods.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1031,7 +1031,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnObjectMetadataLoadedDelegate = a;
+                h.m_OnObjectMetadataLoadedDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1039,14 +1039,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnObjectMetadataLoaded.
         ///</summary>
-        public void remove_OnObjectMetadataLoaded(IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler a) {
+        public void remove_OnObjectMetadataLoaded(IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnObjectMetadataLoadedDelegate != null) 
-                                    && (h.m_OnObjectMetadataLoadedDelegate.Equals(a) == true))) {
+                                    && (h.m_OnObjectMetadataLoadedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // After this reset, the next add of any event reconnects through Init.
@@ -1065,7 +1065,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnSleep.
         ///</summary>
-        public void add_OnSleep(IActiveQueryBuilderXEvents_OnSleepEventHandler a) {
+        public void add_OnSleep(IActiveQueryBuilderXEvents_OnSleepEventHandler handler) {
             // Each OnSleep handler holds its own cookie.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1075,7 +1075,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnSleepDelegate = a;
+                h.m_OnSleepDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1083,14 +1083,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnSleep.
         ///</summary>
-        public void remove_OnSleep(IActiveQueryBuilderXEvents_OnSleepEventHandler a) {
+        public void remove_OnSleep(IActiveQueryBuilderXEvents_OnSleepEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnSleepDelegate != null) 
-                                    && (h.m_OnSleepDelegate.Equals(a) == true))) {
+                                    && (h.m_OnSleepDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The release is skipped while other helpers remain in the list.
@@ -1109,7 +1109,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnWake.
         ///</summary>
-        public void add_OnWake(IActiveQueryBuilderXEvents_OnWakeEventHandler a) {
+        public void add_OnWake(IActiveQueryBuilderXEvents_OnWakeEventHandler handler) {
             // OnWake handlers are advised individually.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1119,7 +1119,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnWakeDelegate = a;
+                h.m_OnWakeDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1127,14 +1127,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnWake.
         ///</summary>
-        public void remove_OnWake(IActiveQueryBuilderXEvents_OnWakeEventHandler a) {
+        public void remove_OnWake(IActiveQueryBuilderXEvents_OnWakeEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnWakeDelegate != null) 
-                                    && (h.m_OnWakeDelegate.Equals(a) == true))) {
+                                    && (h.m_OnWakeDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Both fields are cleared so the provider matches its freshly
@@ -1154,7 +1154,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnWakeQuery.
         ///</summary>
-        public void add_OnWakeQuery(IActiveQueryBuilderXEvents_OnWakeQueryEventHandler a) {
+        public void add_OnWakeQuery(IActiveQueryBuilderXEvents_OnWakeQueryEventHandler handler) {
             // A new helper is advised for every OnWakeQuery handler, including duplicates.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1164,7 +1164,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnWakeQueryDelegate = a;
+                h.m_OnWakeQueryDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1172,14 +1172,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnWakeQuery.
         ///</summary>
-        public void remove_OnWakeQuery(IActiveQueryBuilderXEvents_OnWakeQueryEventHandler a) {
+        public void remove_OnWakeQuery(IActiveQueryBuilderXEvents_OnWakeQueryEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnWakeQueryDelegate != null) 
-                                    && (h.m_OnWakeQueryDelegate.Equals(a) == true))) {
+                                    && (h.m_OnWakeQueryDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // This runs only after the final helper of all events has been
@@ -1199,7 +1199,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnCustomizeDatasourceCaption.
         ///</summary>
-        public void add_OnCustomizeDatasourceCaption(IActiveQueryBuilderXEvents_OnCustomizeDatasourceCaptionEventHandler a) {
+        public void add_OnCustomizeDatasourceCaption(IActiveQueryBuilderXEvents_OnCustomizeDatasourceCaptionEventHandler handler) {
             // This connects on first use and keeps one cookie per OnCustomizeDatasourceCaption
             // handler.
             lock(this) {
@@ -1210,7 +1210,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnCustomizeDatasourceCaptionDelegate = a;
+                h.m_OnCustomizeDatasourceCaptionDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1218,14 +1218,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnCustomizeDatasourceCaption.
         ///</summary>
-        public void remove_OnCustomizeDatasourceCaption(IActiveQueryBuilderXEvents_OnCustomizeDatasourceCaptionEventHandler a) {
+        public void remove_OnCustomizeDatasourceCaption(IActiveQueryBuilderXEvents_OnCustomizeDatasourceCaptionEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnCustomizeDatasourceCaptionDelegate != null) 
-                                    && (h.m_OnCustomizeDatasourceCaptionDelegate.Equals(a) == true))) {
+                                    && (h.m_OnCustomizeDatasourceCaptionDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The shared list decides when the connection point is released.
@@ -1244,7 +1244,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnActiveQueryPartSQLChanged.
         ///</summary>
-        public void add_OnActiveQueryPartSQLChanged(IActiveQueryBuilderXEvents_OnActiveQueryPartSQLChangedEventHandler a) {
+        public void add_OnActiveQueryPartSQLChanged(IActiveQueryBuilderXEvents_OnActiveQueryPartSQLChangedEventHandler handler) {
             // This adds one helper per OnActiveQueryPartSQLChanged handler.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1254,7 +1254,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnActiveQueryPartSQLChangedDelegate = a;
+                h.m_OnActiveQueryPartSQLChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1262,14 +1262,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnActiveQueryPartSQLChanged.
         ///</summary>
-        public void remove_OnActiveQueryPartSQLChanged(IActiveQueryBuilderXEvents_OnActiveQueryPartSQLChangedEventHandler a) {
+        public void remove_OnActiveQueryPartSQLChanged(IActiveQueryBuilderXEvents_OnActiveQueryPartSQLChangedEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnActiveQueryPartSQLChangedDelegate != null) 
-                                    && (h.m_OnActiveQueryPartSQLChangedDelegate.Equals(a) == true))) {
+                                    && (h.m_OnActiveQueryPartSQLChangedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // The connection point is released once the list is empty.
@@ -1288,7 +1288,7 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to add a typed event handler for event OnMetadataLoaded.
         ///</summary>
-        public void add_OnMetadataLoaded(IActiveQueryBuilderXEvents_OnMetadataLoadedEventHandler a) {
+        public void add_OnMetadataLoaded(IActiveQueryBuilderXEvents_OnMetadataLoadedEventHandler handler) {
             // OnMetadataLoaded handlers are advised the same way as the rest.
             lock(this) {
                 if ((m_ConnectionPoint == null)) {
@@ -1298,7 +1298,7 @@ namespace Interop.ActiveQueryBuilderXControls {
                 int cookie = 0;
                 m_ConnectionPoint.Advise(h, out cookie);
                 h.m_dwCookie = cookie;
-                h.m_OnMetadataLoadedDelegate = a;
+                h.m_OnMetadataLoadedDelegate = handler;
                 m_aEventSinkHelpers.Add(h);
             }
         }
@@ -1306,14 +1306,14 @@ namespace Interop.ActiveQueryBuilderXControls {
         /// <summary>
         ///Delegate to remove a typed event handler for event OnMetadataLoaded.
         ///</summary>
-        public void remove_OnMetadataLoaded(IActiveQueryBuilderXEvents_OnMetadataLoadedEventHandler a) {
+        public void remove_OnMetadataLoaded(IActiveQueryBuilderXEvents_OnMetadataLoadedEventHandler handler) {
             lock(this) {
                 if ((m_aEventSinkHelpers != null)) {
                     int cnt = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < cnt); i = (i + 1)) {
                         IActiveQueryBuilderXEvents_SinkHelper h = ((IActiveQueryBuilderXEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((h.m_OnMetadataLoadedDelegate != null) 
-                                    && (h.m_OnMetadataLoadedDelegate.Equals(a) == true))) {
+                                    && (h.m_OnMetadataLoadedDelegate.Equals(handler)))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(h.m_dwCookie);
                             // Clearing both fields makes the next add reconnect.
