@@ -25,7 +25,7 @@ namespace Interop.ActiveQueryBuilderXControls
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void OnDeactivate();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-        void OnKeyPress([In, Out] ref short a);
+        void OnKeyPress([In, Out] ref short key);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         void OnPaint();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
@@ -39,7 +39,7 @@ namespace Interop.ActiveQueryBuilderXControls
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         void OnError([In] int a, [In, MarshalAs(UnmanagedType.BStr)] string b, [In, Out] ref bool c);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(14)]
-        void OnCustomExpressionBuilder([In, MarshalAs(UnmanagedType.Interface)] aqbxExpressionBuilderParams a);
+        void OnCustomExpressionBuilder([In, MarshalAs(UnmanagedType.Interface)] aqbxExpressionBuilderParams parameters);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(15)]
         void OnBeforeAddDatasource([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject a, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string b, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string c, [In, Out] ref int d, [In, Out] ref int e, [In, Out] ref bool f);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
@@ -47,15 +47,15 @@ namespace Interop.ActiveQueryBuilderXControls
         [MethodImpl(MethodImplOptions.InternalCall), DispId(17)]
         void OnBeforeDeleteDatasource([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject a, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string b, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string c, [In, Out] ref int d, [In, Out] ref int e, [In, Out] ref bool f);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(18)]
-        void OnBeforeAddDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxBeforeAddDatasourceParams a);
+        void OnBeforeAddDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxBeforeAddDatasourceParams parameters);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
-        void OnAfterAddDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxAfterAddDatasourceParams a);
+        void OnAfterAddDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxAfterAddDatasourceParams parameters);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
-        void OnBeforeDeleteDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxBeforeDeleteDatasourceParams a);
+        void OnBeforeDeleteDatasource2([In, MarshalAs(UnmanagedType.Interface)] aqbxBeforeDeleteDatasourceParams parameters);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(21)]
-        void OnObjectMetadataLoading([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataContainer a, [In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject b);
+        void OnObjectMetadataLoading([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataContainer container, [In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject metadataObject);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(22)]
-        void OnObjectMetadataLoaded([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataContainer a, [In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject b);
+        void OnObjectMetadataLoaded([In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataContainer container, [In, MarshalAs(UnmanagedType.Interface)] aqbxMetadataObject metadataObject);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(23)]
         void OnSleep();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(24)]
@@ -80,22 +80,22 @@ namespace Interop.ActiveQueryBuilderXControls
     public delegate void IActiveQueryBuilderXEvents_OnDblClickEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnDestroyEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnDeactivateEventHandler();
-    public delegate void IActiveQueryBuilderXEvents_OnKeyPressEventHandler(ref short a);
+    public delegate void IActiveQueryBuilderXEvents_OnKeyPressEventHandler(ref short key);
     public delegate void IActiveQueryBuilderXEvents_OnPaintEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnFilterTableEventHandler(string a, ref bool b);
     public delegate void IActiveQueryBuilderXEvents_OnFilterViewEventHandler(string a, ref bool b);
     public delegate void IActiveQueryBuilderXEvents_OnFilterProcedureEventHandler(string a, ref bool b);
     public delegate void IActiveQueryBuilderXEvents_OnSQLChangedEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnErrorEventHandler(int a, string b, ref bool c);
-    public delegate void IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler(aqbxExpressionBuilderParams a);
+    public delegate void IActiveQueryBuilderXEvents_OnCustomExpressionBuilderEventHandler(aqbxExpressionBuilderParams parameters);
     public delegate void IActiveQueryBuilderXEvents_OnBeforeAddDatasourceEventHandler(aqbxMetadataObject a, ref string b, ref string c, ref int d, ref int e, ref bool f);
     public delegate void IActiveQueryBuilderXEvents_OnAfterAddDatasourceEventHandler(aqbxMetadataObject a, ref string b, ref string c, ref int d, ref int e);
     public delegate void IActiveQueryBuilderXEvents_OnBeforeDeleteDatasourceEventHandler(aqbxMetadataObject a, ref string b, ref string c, ref int d, ref int e, ref bool f);
-    public delegate void IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler(aqbxBeforeAddDatasourceParams a);
-    public delegate void IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler(aqbxAfterAddDatasourceParams a);
-    public delegate void IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler(aqbxBeforeDeleteDatasourceParams a);
-    public delegate void IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler(aqbxMetadataContainer a, aqbxMetadataObject b);
-    public delegate void IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler(aqbxMetadataContainer a, aqbxMetadataObject b);
+    public delegate void IActiveQueryBuilderXEvents_OnBeforeAddDatasource2EventHandler(aqbxBeforeAddDatasourceParams parameters);
+    public delegate void IActiveQueryBuilderXEvents_OnAfterAddDatasource2EventHandler(aqbxAfterAddDatasourceParams parameters);
+    public delegate void IActiveQueryBuilderXEvents_OnBeforeDeleteDatasource2EventHandler(aqbxBeforeDeleteDatasourceParams parameters);
+    public delegate void IActiveQueryBuilderXEvents_OnObjectMetadataLoadingEventHandler(aqbxMetadataContainer container, aqbxMetadataObject metadataObject);
+    public delegate void IActiveQueryBuilderXEvents_OnObjectMetadataLoadedEventHandler(aqbxMetadataContainer container, aqbxMetadataObject metadataObject);
     public delegate void IActiveQueryBuilderXEvents_OnSleepEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnWakeEventHandler();
     public delegate void IActiveQueryBuilderXEvents_OnWakeQueryEventHandler(ref bool a);

@@ -112,11 +112,11 @@ namespace Interop.ActiveQueryBuilderXControls
         /// The key code is passed by reference, so a handler can change or clear it and the control
         /// reads the new value after this returns; with no handler, the value goes back unchanged.
         /// </summary>
-        public void OnKeyPress(ref short a)
+        public void OnKeyPress(ref short key)
         {
             if (m_OnKeyPressDelegate != null)
             {
-                m_OnKeyPressDelegate(ref a);
+                m_OnKeyPressDelegate(ref key);
                 return;
             }
         }
@@ -190,11 +190,11 @@ namespace Interop.ActiveQueryBuilderXControls
             }
         }
 
-        public void OnCustomExpressionBuilder(aqbxExpressionBuilderParams a)
+        public void OnCustomExpressionBuilder(aqbxExpressionBuilderParams parameters)
         {
             if (m_OnCustomExpressionBuilderDelegate != null)
             {
-                m_OnCustomExpressionBuilderDelegate(a);
+                m_OnCustomExpressionBuilderDelegate(parameters);
                 return;
             }
         }
@@ -243,29 +243,29 @@ namespace Interop.ActiveQueryBuilderXControls
         /// This and the two following events pass a single parameter object instead of ref
         /// arguments, so a handler works through that object and has nothing to assign back here.
         /// </summary>
-        public void OnBeforeAddDatasource2(aqbxBeforeAddDatasourceParams a)
+        public void OnBeforeAddDatasource2(aqbxBeforeAddDatasourceParams parameters)
         {
             if (m_OnBeforeAddDatasource2Delegate != null)
             {
-                m_OnBeforeAddDatasource2Delegate(a);
+                m_OnBeforeAddDatasource2Delegate(parameters);
                 return;
             }
         }
 
-        public void OnAfterAddDatasource2(aqbxAfterAddDatasourceParams a)
+        public void OnAfterAddDatasource2(aqbxAfterAddDatasourceParams parameters)
         {
             if (m_OnAfterAddDatasource2Delegate != null)
             {
-                m_OnAfterAddDatasource2Delegate(a);
+                m_OnAfterAddDatasource2Delegate(parameters);
                 return;
             }
         }
 
-        public void OnBeforeDeleteDatasource2(aqbxBeforeDeleteDatasourceParams a)
+        public void OnBeforeDeleteDatasource2(aqbxBeforeDeleteDatasourceParams parameters)
         {
             if (m_OnBeforeDeleteDatasource2Delegate != null)
             {
-                m_OnBeforeDeleteDatasource2Delegate(a);
+                m_OnBeforeDeleteDatasource2Delegate(parameters);
                 return;
             }
         }
@@ -274,20 +274,20 @@ namespace Interop.ActiveQueryBuilderXControls
         /// Raised before the object's metadata is loaded; it pairs with the loaded event below,
         /// which carries the same two arguments.
         /// </summary>
-        public void OnObjectMetadataLoading(aqbxMetadataContainer a, aqbxMetadataObject b)
+        public void OnObjectMetadataLoading(aqbxMetadataContainer container, aqbxMetadataObject metadataObject)
         {
             if (m_OnObjectMetadataLoadingDelegate != null)
             {
-                m_OnObjectMetadataLoadingDelegate(a, b);
+                m_OnObjectMetadataLoadingDelegate(container, metadataObject);
                 return;
             }
         }
 
-        public void OnObjectMetadataLoaded(aqbxMetadataContainer a, aqbxMetadataObject b)
+        public void OnObjectMetadataLoaded(aqbxMetadataContainer container, aqbxMetadataObject metadataObject)
         {
             if (m_OnObjectMetadataLoadedDelegate != null)
             {
-                m_OnObjectMetadataLoadedDelegate(a, b);
+                m_OnObjectMetadataLoadedDelegate(container, metadataObject);
                 return;
             }
         }
