@@ -24,15 +24,15 @@ namespace Interop.ActiveQueryBuilderXControls {
         ///Advise sink setup: This section initiates the link between connection and container.       
         ///</summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
             // FindConnectionPoint looks the connection point up by the Guid of the events
             // interface, the IID that the control's connection point serves.
-            System.Guid g = typeof(IActiveQueryBuilderXEvents).GUID;
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref g, out tmp);
+            System.Guid iid = typeof(IActiveQueryBuilderXEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref iid, out connectionPoint);
             // This line is reached only if FindConnectionPoint returned. A failing HRESULT
             // surfaces as an exception before either field is set, so m_ConnectionPoint stays null
             // and the next add calls Init again.
-            m_ConnectionPoint = tmp;
+            m_ConnectionPoint = connectionPoint;
             // Replacing the list here drops no helpers. Init only runs while m_ConnectionPoint is
             // null, and the remove methods clear both fields together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
